@@ -18,8 +18,7 @@ namespace FlexibleTextBox
             get
             {
                 // Captures the base extended style once, on first read; -1 marks "not yet
-                // captured", so later toggles restore this first value rather than one already
-                // carrying the composited bit.
+                // captured".
                 if (originalExStyle == -1)
                 {
                     originalExStyle = base.CreateParams.ExStyle;
@@ -33,9 +32,9 @@ namespace FlexibleTextBox
                 }
                 else
                 {
-                    // Replaces the whole extended style with the captured one, discarding any
+                    // Clears only the composited bit, keeping any
                     // other bits base added since.
-                    result.ExStyle = originalExStyle;
+                    result.ExStyle &= ~WS_EX_COMPOSITED;
                 }
 
                 return result;
