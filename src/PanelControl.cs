@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace FlexibleTextBox
 {
-     public class PanelControl : System.Windows.Forms.Panel
+    public class PanelControl : System.Windows.Forms.Panel
     {
         private const int WS_EX_COMPOSITED = 0x02000000;
         private int originalExStyle = -1;
