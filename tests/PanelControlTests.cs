@@ -34,7 +34,7 @@ namespace FlexibleTextBox
         }
 
         [Fact]
-        public void OffAfterReadRestoresFirstStyle()
+        public void OffClearsOnlyCompositedBit()
         {
             Probe panel = new Probe();
             int on = panel.ExStyle;
